@@ -1,0 +1,9 @@
+/*
+ * Holds the error code string for an invalid status transition.
+ */
+namespace Melteria.Integration;
+
+public static class IntegrationErrorCodes
+{
+    public const string InvalidStatusTransition = "ErrorCode:Integration:101";
+}
