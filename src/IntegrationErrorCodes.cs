@@ -5,5 +5,5 @@ namespace Melteria.Integration;
 
 public static class IntegrationErrorCodes
 {
-    public const string InvalidStatusTransition = "ErrorCode:Integration:101";
+    public const string InvalidStatusTransition = "Integration:101";
 }
